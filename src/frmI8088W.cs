@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using pac8088WNet;
+using PACWin;
 
 namespace LANNOTRA
 {
@@ -121,8 +122,8 @@ namespace LANNOTRA
             pac8088W.GetRealPWMDuty_Deci(slotIndex, (int)index, ref cnt, ref duty);
             // The card reports the applied values in units ten times finer, so they are divided by
             // 10 and written back over the user's entry, e.g. 10000 shows as 1000.
-            txtHzArray[index].Text = string.Format("{0}", (float)(cnt / 10));
-            txtDutyArray[index].Text = string.Format("{0:00.0}", duty / 10);
+            txtHzArray[index].Text = string.Format("{0}", (float)cnt / 10);
+            txtDutyArray[index].Text = string.Format("{0:00.0}", duty / 10f);
 
 
             // The index follows the designer item order: 0 is Burst Count and 1 is Continuos.
