@@ -40,6 +40,26 @@ namespace pac8088WNet
             return card[channel];
         }
 
+        static short Write(short slot, int channel, Action<Channel> write)
+        {
+            Channel c = GetChannel(slot, channel);
+            if (c == null)
+                return ErrorNoCard;
+            write(c);
+            return NoError;
+        }
+
+        static short WriteSyncChannels(short slot, Action<Channel> write)
+        {
+            Channel[] card;
+            if (!cards.TryGetValue(slot, out card))
+                return ErrorNoCard;
+            foreach (Channel c in card)
+                if (c.Sync)
+                    write(c);
+            return NoError;
+        }
+
         public static short Init(short slot)
         {
             string slots = Environment.GetEnvironmentVariable("I8088W_SLOTS") ?? "1";
@@ -88,14 +108,9 @@ namespace pac8088WNet
 
         public static short SetPWMDuty_Float(short slot, int channel, float hz, float duty)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
             if (!(hz > 0) || !(duty >= 0 && duty <= 100))
                 return ErrorValue;
-            c.Hz = hz;
-            c.Duty = duty;
-            return NoError;
+            return Write(slot, channel, c => { c.Hz = hz; c.Duty = duty; });
         }
 
         /// <summary>Gives the frequency and duty in tenths: 1000 Hz as 10000, 50 % as 500.</summary>
@@ -111,31 +126,19 @@ namespace pac8088WNet
 
         public static short SetPWMCountMode(short slot, int channel, byte mode)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
-            c.Mode = mode;
-            return NoError;
+            return Write(slot, channel, c => c.Mode = mode);
         }
 
         public static short SetBurstCount(short slot, int channel, ushort count)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
-            c.BurstCount = count;
-            return NoError;
+            return Write(slot, channel, c => c.BurstCount = count);
         }
 
         public static short SetHardwareTrigChannel(short slot, int channel, int trigger)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
             if (trigger < 0 || trigger > 2)
                 return ErrorValue;
-            c.Trigger = trigger;
-            return NoError;
+            return Write(slot, channel, c => c.Trigger = trigger);
         }
 
         public static short GetHardwareTrigChannel(short slot, int channel, ref int trigger)
@@ -149,51 +152,27 @@ namespace pac8088WNet
 
         public static short SetSyncChannel(short slot, int channel, short sync)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
-            c.Sync = sync == 1;
-            return NoError;
+            return Write(slot, channel, c => c.Sync = sync == 1);
         }
 
         public static short PWM_Start(short slot, short channel)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
-            c.Running = Stopwatch.StartNew();
-            return NoError;
+            return Write(slot, channel, c => c.Running = Stopwatch.StartNew());
         }
 
         public static short PWM_Stop(short slot, short channel)
         {
-            Channel c = GetChannel(slot, channel);
-            if (c == null)
-                return ErrorNoCard;
-            c.Running = null;
-            return NoError;
+            return Write(slot, channel, c => c.Running = null);
         }
 
         public static short Sync_Start(short slot)
         {
-            Channel[] card;
-            if (!cards.TryGetValue(slot, out card))
-                return ErrorNoCard;
-            foreach (Channel c in card)
-                if (c.Sync)
-                    c.Running = Stopwatch.StartNew();
-            return NoError;
+            return WriteSyncChannels(slot, c => c.Running = Stopwatch.StartNew());
         }
 
         public static short Sync_Stop(short slot)
         {
-            Channel[] card;
-            if (!cards.TryGetValue(slot, out card))
-                return ErrorNoCard;
-            foreach (Channel c in card)
-                if (c.Sync)
-                    c.Running = null;
-            return NoError;
+            return WriteSyncChannels(slot, c => c.Running = null);
         }
     }
 }
