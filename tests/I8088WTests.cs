@@ -27,13 +27,15 @@ public static class Dialog
     public static IDisposable CloseModals(params Action<Form>[] steps)
     {
         int next = 0;
+        Form handled = null;
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
             Form top = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
-            if (top == null || !top.Visible || next == steps.Length)
+            if (top == null || !top.Visible)
                 return;
-            steps[next++](top);
+            if (top != handled && next < steps.Length)
+                steps[next++](handled = top);
             top.Close();
         };
         timer.Start();
