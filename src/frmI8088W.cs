@@ -105,13 +105,13 @@ namespace LANNOTRA
             ushort duty = 0;
             TextBox[] txtHzArray = { txtHz0, txtHz1, txtHz2, txtHz3, txtHz4, txtHz5, txtHz6, txtHz7 };
             TextBox[] txtDutyArray = { txtDuty0, txtDuty1, txtDuty2, txtDuty3, txtDuty4, txtDuty5, txtDuty6, txtDuty7 };
-            // Non-numeric text throws here, before anything is written to the card for this
-            // channel.
+            // Non-numeric text, or a burst count that is not a whole number from 0 to 65535, throws
+            // here, before anything is written to the card for this channel.
             float hz = Convert.ToSingle(txtHzArray[index].Text);            ///<Pulse HZ 
             float fDuty = Convert.ToSingle(txtDutyArray[index].Text);       ///<Duty Cycle of pulse
             ComboBox[] cbomode = { cboMode0, cboMode1, cboMode2, cboMode3, cboMode4, cboMode5, cboMode6, cboMode7 };
             TextBox[] txtCnt = { txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7 };
-            ushort burstCnt;
+            ushort burstCnt = Convert.ToUInt16(txtCnt[index].Text);
             ComboBox[] cboTrigState = { cboTrigState0, cboTrigState1, cboTrigState2, cboTrigState3, cboTrigState4, cboTrigState5, cboTrigState6, cboTrigState7 };
             int trigSt;
             int index2;
@@ -130,10 +130,6 @@ namespace LANNOTRA
             uint mode = (uint)(cbomode[index].SelectedIndex);
             pac8088W.SetPWMCountMode(slotIndex, (int)index, (byte)mode);//SET_CONTINUOS_MODE or SET_BURST_COUNT
 
-            // Convert.ToUInt16 throws for text that is not a whole number from 0 to 65535, and
-            // nothing catches it here. Duty and mode are already written by then, but burst count,
-            // trigger and sync are not.
-            burstCnt = Convert.ToUInt16(txtCnt[index].Text);
             pac8088W.SetBurstCount(slotIndex, (int)index, burstCnt);
 
             
@@ -218,7 +214,15 @@ namespace LANNOTRA
         {
             short index = short.Parse(((Button)sender).Tag.ToString());
 
-            SetPWMConfig(index);
+            try
+            {
+                SetPWMConfig(index);
+            }
+            catch (Exception ex)
+            {
+                // A value that does not convert leaves the channel as it was, and the message says why.
+                MessageBox.Show(ex.Message);
+            }
         }
     }
 }

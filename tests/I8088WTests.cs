@@ -234,35 +234,36 @@ public class ChannelTests : IDisposable
     }
 
     [Fact]
-    public void NonNumericFrequencyStopsSetBeforeAnyWrite()
+    public void SetWithValueThatDoesNotConvertShowsMessageAndWritesNothing()
     {
         Control<TextBox>("txtHz2").Text = "fast";
         Control<TextBox>("txtDuty2").Text = "20";
         Control<ComboBox>("cboTrigState2").SelectedIndex = 1;
-        Assert.Throws<FormatException>(() => Control<Button>("button14").PerformClick());
-
-        Assert.Equal(new uint[] { 10000, 500 }, HzDuty(2));
-        Assert.Equal(0, Trigger(2));
-    }
-
-    [Fact]
-    public void BurstCountOutOfRangeStopsSetAfterDutyAndMode()
-    {
         Control<TextBox>("txtDuty4").Text = "30";
         Control<ComboBox>("cboMode4").SelectedIndex = 0;
         Control<TextBox>("txtCnt4").Text = "65536";
         Control<ComboBox>("cboTrigState4").SelectedIndex = 1;
         Control<CheckBox>("ckSync4").Checked = true;
-        Assert.Throws<OverflowException>(() => Control<Button>("button12").PerformClick());
+        string[] messages = new string[2];
+        using (Dialog.CloseModals(box => messages[0] = Dialog.Get<string>(box, "msgbox_text"),
+                                  box => messages[1] = Dialog.Get<string>(box, "msgbox_text")))
+        {
+            Control<Button>("button14").PerformClick();
+            Control<Button>("button12").PerformClick();
+        }
 
-        Assert.Equal(new uint[] { 10000, 300 }, HzDuty(4));
-        Assert.Equal(0, Trigger(4));
+        Assert.All(messages, Assert.NotNull);
+        foreach (int channel in new[] { 2, 4 })
+        {
+            Assert.Equal(new uint[] { 10000, 500 }, HzDuty(channel));
+            Assert.Equal(0, Trigger(channel));
+        }
         pac8088W.Sync_Start(Slot);
         Assert.Equal(0, Running());
-        // Burst mode with the count still 1: one 1 ms pulse, then it stops by itself.
+        // Still continuous: running after many pulses.
         pac8088W.PWM_Start(Slot, 4);
         Thread.Sleep(50);
-        Assert.Equal(0, Running());
+        Assert.Equal(1 << 4, Running());
     }
 
     [Fact]
