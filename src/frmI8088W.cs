@@ -118,8 +118,8 @@ namespace LANNOTRA
             CheckBox[] ckSync = { ckSync0, ckSync1, ckSync2, ckSync3, ckSync4, ckSync5, ckSync6, ckSync7 };
 
 
-            pac8088W.SetPWMDuty_Float(slotIndex, (int)index, hz, fDuty);
-            pac8088W.GetRealPWMDuty_Deci(slotIndex, (int)index, ref cnt, ref duty);
+            pac8088W.SetPWMDuty_Float(slotIndex, index, hz, fDuty);
+            pac8088W.GetRealPWMDuty_Deci(slotIndex, index, ref cnt, ref duty);
             // The card reports the applied values in units ten times finer, so they are divided by
             // 10 and written back over the user's entry, e.g. 10000 shows as 1000.
             txtHzArray[index].Text = string.Format("{0}", (float)cnt / 10);
@@ -127,20 +127,20 @@ namespace LANNOTRA
 
 
             // The index follows the designer item order: 0 is Burst Count and 1 is Continuos.
-            uint mode = (uint)(cbomode[index].SelectedIndex);
-            pac8088W.SetPWMCountMode(slotIndex, (int)index, (byte)mode);//SET_CONTINUOS_MODE or SET_BURST_COUNT
+            byte mode = (byte)cbomode[index].SelectedIndex;
+            pac8088W.SetPWMCountMode(slotIndex, index, mode);//SET_CONTINUOS_MODE or SET_BURST_COUNT
 
-            pac8088W.SetBurstCount(slotIndex, (int)index, burstCnt);
+            pac8088W.SetBurstCount(slotIndex, index, burstCnt);
 
             
             // The index follows the item order: 0 is Disable Trigger, 1 is Trigger Start and 2 is
             // Trigger Stop.
             trigSt = cboTrigState[index].SelectedIndex;
-            pac8088W.SetHardwareTrigChannel(slotIndex, (int)index, trigSt);
+            pac8088W.SetHardwareTrigChannel(slotIndex, index, trigSt);
 
             //To check setconfig success, reget status after set
             index2 = 0;
-            pac8088W.GetHardwareTrigChannel(slotIndex, (int)index, ref index2);
+            pac8088W.GetHardwareTrigChannel(slotIndex, index, ref index2);
             // The trigger box shows what the card reports, so a value it did not accept does not
             // stay on screen.
             cboTrigState[index].SelectedIndex = index2;
@@ -148,9 +148,9 @@ namespace LANNOTRA
 
             // Only channels set to 1 here are driven by Sync_Start and Sync_Stop.
             if (ckSync[index].Checked)
-                pac8088W.SetSyncChannel(slotIndex, (int)index, (short)1);
+                pac8088W.SetSyncChannel(slotIndex, index, 1);
             else
-                pac8088W.SetSyncChannel(slotIndex, (int)index, (short)0);
+                pac8088W.SetSyncChannel(slotIndex, index, 0);
 
         }
 
