@@ -114,7 +114,7 @@ namespace LANNOTRA
             ushort burstCnt = Convert.ToUInt16(txtCnt[index].Text);
             ComboBox[] cboTrigState = { cboTrigState0, cboTrigState1, cboTrigState2, cboTrigState3, cboTrigState4, cboTrigState5, cboTrigState6, cboTrigState7 };
             int trigSt;
-            int index2;
+            int readTrigSt;
             CheckBox[] ckSync = { ckSync0, ckSync1, ckSync2, ckSync3, ckSync4, ckSync5, ckSync6, ckSync7 };
 
 
@@ -139,11 +139,11 @@ namespace LANNOTRA
             pac8088W.SetHardwareTrigChannel(slotIndex, index, trigSt);
 
             //To check setconfig success, reget status after set
-            index2 = 0;
-            pac8088W.GetHardwareTrigChannel(slotIndex, index, ref index2);
+            readTrigSt = 0;
+            pac8088W.GetHardwareTrigChannel(slotIndex, index, ref readTrigSt);
             // The trigger box shows what the card reports, so a value it did not accept does not
             // stay on screen.
-            cboTrigState[index].SelectedIndex = index2;
+            cboTrigState[index].SelectedIndex = readTrigSt;
 
 
             // Only channels set to 1 here are driven by Sync_Start and Sync_Stop.
