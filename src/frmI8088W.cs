@@ -165,7 +165,7 @@ namespace LANNOTRA
         {
             this.Text = "I-" + gIO.module.ID + " at slot " + slotIndex.ToString() + ", Lib Version [" + libVer + "], Firmware [" + firVer + "]";
             // The defaults are written and polling starts only when Init succeeded.
-            if (activated == true)
+            if (activated)
             {
                 SetInitState();
                 timer1.Enabled = true;
